@@ -46,7 +46,6 @@ public static class Physics
 
 public static class Input
 {
-    // Set by the host each frame: "Name=value" for an axis, a bare name for a button pressed.
     public static string[] held = { };
     public static float GetAxis(string name) => float.Parse(held.FirstOrDefault(h => h.StartsWith(name + "="))?[(name.Length + 1)..] ?? "0");
     public static bool GetButtonDown(string name) => held.Contains(name);
