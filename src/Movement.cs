@@ -29,6 +29,7 @@ public class Movement : MonoBehaviour
         {
             // A small downward speed rather than zero keeps the player pressed onto the ground.
             velocity.y = -2f;
+            doublejump = true;
         }
 
         float MoveX = Input.GetAxis("Horizontal");
