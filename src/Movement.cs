@@ -25,7 +25,7 @@ public class Movement : MonoBehaviour
       
 
        
-        if (IsGroundfn() && velocity.y < 0)
+        if (IsGrounded() && velocity.y < 0)
         {
             // A small downward speed rather than zero keeps the player pressed onto the ground.
             velocity.y = -2f;
@@ -47,7 +47,7 @@ public class Movement : MonoBehaviour
 
         // && binds tighter than ||: a ground jump also needs Jump set, while an air jump needs
         // only doublejump.
-        if (Input.GetButtonDown("Jump") && IsGroundfn() && Jump || doublejump && Input.GetButtonDown("Jump"))
+        if (Input.GetButtonDown("Jump") && IsGrounded() && Jump || doublejump && Input.GetButtonDown("Jump"))
         {
             
             // Launch speed is √(2·h·|g|); the defaults give √(1.5·2·10) ≈ 5.48 upward.
@@ -60,7 +60,7 @@ public class Movement : MonoBehaviour
         }
       
     }
-    private bool IsGroundfn()
+    private bool IsGrounded()
     {
 
         return Physics.CheckSphere(GroundCheck.position, GroundDistance, GroundMask);
